@@ -1,0 +1,10 @@
+namespace Gallerio.Zenrinia.Schema
+{
+  public static class TbBandShiftModelItems
+  {
+    /// <summary>
+    /// Table name for band shift model items.
+    /// </summary>
+    public const string TABLE_NAME = "bandShiftModelItems";
+  }
+}

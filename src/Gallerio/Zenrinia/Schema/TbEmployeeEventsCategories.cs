@@ -1,0 +1,15 @@
+namespace Gallerio.Zenrinia.Schema
+{
+    /// <summary>
+    /// Holds the table name only; the private constructor keeps the class from being instantiated.
+    /// </summary>
+    public sealed class TbEmployeeEventsCategories
+    {
+        public const string TABLE_NAME = "employeeEventsCategories";
+
+
+        private TbEmployeeEventsCategories()
+        {
+        }
+    }
+}

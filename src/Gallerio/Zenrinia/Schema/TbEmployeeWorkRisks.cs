@@ -1,0 +1,16 @@
+namespace Gallerio.Zenrinia.Schema
+{
+    public sealed class TbEmployeeWorkRisks
+    {
+        /// <summary>
+        /// Holds the table name only; the private constructor keeps the class from being
+        /// instantiated.
+        /// </summary>
+        public const string TABLE_NAME = "employeeworkrisks";
+
+
+        private TbEmployeeWorkRisks()
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Gallerio.Zenrinia.Schema
+{
+  public static class TbPlannedShifts
+  {
+    /// <summary>
+    /// Table name for planned shifts.
+    /// </summary>
+    public const string TABLE_NAME = "plannedShifts";
+  }
+}

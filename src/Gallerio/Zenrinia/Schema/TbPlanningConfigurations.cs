@@ -1,0 +1,10 @@
+namespace Gallerio.Zenrinia.Schema
+{
+  public static class TbPlanningConfigurations
+  {
+    /// <summary>
+    /// Table name for planning configurations.
+    /// </summary>
+    public const string TABLE_NAME = "planningConfigurations";
+  }
+}

@@ -1,0 +1,10 @@
+namespace Gallerio.Zenrinia.Schema
+{
+  public static class TbShiftBands
+  {
+    /// <summary>
+    /// Table name for shift bands.
+    /// </summary>
+    public const string TABLE_NAME = "shiftBands";
+  }
+}

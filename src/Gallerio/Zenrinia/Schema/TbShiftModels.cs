@@ -1,0 +1,10 @@
+namespace Gallerio.Zenrinia.Schema
+{
+  public static class TbShiftModels
+  {
+    /// <summary>
+    /// Table name for shift models.
+    /// </summary>
+    public const string TABLE_NAME = "shiftModels";
+  }
+}

@@ -1,0 +1,10 @@
+namespace Gallerio.Zenrinia.Schema
+{
+  public static class TbShiftPlanningMonthBalances
+  {
+    /// <summary>
+    /// Table name for shift planning month balances.
+    /// </summary>
+    public const string TABLE_NAME = "shiftPlanningMonthBalances";
+  }
+}
