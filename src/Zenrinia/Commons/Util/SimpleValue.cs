@@ -116,7 +116,7 @@ namespace Zenrinia.Commons.Util
         /// <returns></returns>
         public List<string> AsStringList(bool preserveEmptyElements = false)
         {
-            return UtilSimpleSerializer.ValuesFromSequence2<string>(_value, UtilSimpleSerializer.STRING_VALUE_PARSER, preserveEmptyElements);
+            return UtilSimpleSerializer.ValuesFromSequence2<string>(_value, STRING_VALUE_PARSER, preserveEmptyElements);
         }
         /// <summary>
         /// Casts the value to Decimal
