@@ -89,6 +89,9 @@ namespace Zenrinia.Commons.Helpers
                     subtractedRanges.Add(rangeSubtracted);
                 }
 
+                // An empty result means no overlap: the stored range stays as it is.
+                if (retRanges.Count == 0)
+                    continue;
                 // Rimuovi la range originale "tagliato" a favore del nuovo
                 _ranges.Remove(r);
                 // Empty remainders are dropped, so a range fully covered by the subtracted one

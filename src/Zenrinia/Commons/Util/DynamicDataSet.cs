@@ -81,9 +81,6 @@ namespace Zenrinia.Commons.Util
             foreach (List<string> dataRow in this.DataRows)
             {
                 sb.Append(String.Join("\t", dataRow));
-                //remove the last tab char
-                if (sb[sb.Length - 1] == (char)'\t')
-                    sb.Remove(sb.Length - 1, 1);
                 sb.Append(RowSeparator);
             }
             // Every row appended an <r>; only the last one is trimmed.
