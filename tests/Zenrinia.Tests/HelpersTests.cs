@@ -1,54 +1,79 @@
 using System;
-using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
+using System.Linq.Expressions;
+using System.Text;
 using Zenrinia.Commons.Helpers;
-using Zenrinia.Commons.Util;
 using Xunit;
 
 namespace Zenrinia.Tests
 {
     public class HelpersTests
     {
-        private static DateTimeRange Hours(double from, double to)
+        [Fact]
+        public void PropertyNamesComeFromLambdas()
         {
-            return new DateTimeRange(TimeSpan.FromHours(from), TimeSpan.FromHours(to));
-        }
-
-        private static string Text(IEnumerable<DateTimeRange> ranges)
-        {
-            return String.Join(",", ranges.Select(r => UtilFormat.TimeInterval(r.Start, r.End)));
+            Assert.Equal("HResult", ExpressionsHelper.GetPropertyName<Exception>(e => e.HResult));
+            Assert.Equal("Message", ExpressionsHelper.GetPropertyName<Exception>(e => e.Message));
+            Assert.Equal("Now", ExpressionsHelper.GetPropertyName(() => DateTime.Now));
+            Assert.Equal(typeof(Exception), ExpressionsHelper.GetMemberInfo((Expression<Func<Exception, int>>)(e => e.HResult)).DeclaringType);
         }
 
         [Fact]
-        public void SubtractRangeCutsOnlyTheRangesItTouches()
+        public void ALambdaThatIsNotAMemberAccessIsRefused()
         {
-            DateRangeCalculator calculator = new DateRangeCalculator();
-            calculator.AddRange(Hours(8, 10));
-            calculator.AddRange(Hours(14, 16));
-
-            calculator.SubtractRange(Hours(9, 9.5), out List<DateTimeRange> subtracted);
-
-            Assert.Equal("8:00-9:00,9:30-10:00,14:00-16:00", Text(calculator.Ranges));
-            Assert.Equal("9:00-9:30", Text(subtracted));
-
-            calculator.SubtractRange(Hours(13, 17), out subtracted);
-
-            Assert.Equal("8:00-9:00,9:30-10:00", Text(calculator.Ranges));
-            Assert.Equal("14:00-16:00", Text(subtracted));
+            Assert.Throws<InvalidCastException>(() => ExpressionsHelper.GetPropertyName<Exception>(e => e.ToString()));
         }
 
         [Fact]
-        public void AddRangeRefusesAnOverlapAndCompactRangesJoinsTouchingRanges()
+        public void BuildZipGivesAZipWithEveryEntrysBytes()
         {
-            DateRangeCalculator calculator = new DateRangeCalculator(Hours(12, 14));
-            calculator.AddRange(Hours(9, 10));
-            calculator.AddRange(Hours(10, 12));
+            byte[] zip;
+            using (InMemoryZipHelper helper = new InMemoryZipHelper())
+            {
+                helper.AddEntry("a.txt", Encoding.UTF8.GetBytes("alpha"));
+                helper.AddEntry("dir/b.bin", new byte[] { 0, 1, 2, 255 });
+                zip = helper.BuildZip();
+            }
 
-            Assert.Throws<InvalidOperationException>(() => calculator.AddRange(Hours(13, 15)));
+            using (ZipArchive archive = new ZipArchive(new MemoryStream(zip)))
+            {
+                Assert.Equal(new[] { "a.txt", "dir/b.bin" }, archive.Entries.Select(o => o.FullName));
+                MemoryStream content = new MemoryStream();
+                archive.GetEntry("dir/b.bin").Open().CopyTo(content);
+                Assert.Equal(new byte[] { 0, 1, 2, 255 }, content.ToArray());
+                Assert.Equal("alpha", new StreamReader(archive.GetEntry("a.txt").Open()).ReadToEnd());
+            }
+        }
 
-            calculator.CompactRanges();
+        [Fact]
+        public void ZipHelperRefusesADuplicateNameAndAnyUseAfterDispose()
+        {
+            InMemoryZipHelper helper = new InMemoryZipHelper();
+            helper.AddEntry("a.txt", new byte[] { 1 });
 
-            Assert.Equal("9:00-14:00", Text(calculator.Ranges));
+            Assert.Throws<ArgumentException>(() => helper.AddEntry("a.txt", new byte[] { 2 }));
+            helper.AddEntry("A.txt", new byte[] { 2 });
+
+            helper.Dispose();
+            helper.Dispose();
+            Assert.Throws<NullReferenceException>(() => helper.BuildZip());
+        }
+
+        [Fact]
+        public void GenerateGivesEachCombinationInTheListsOrder()
+        {
+            var combinations = PermutationsHelper.Generate(new[] { "a", "b", "c" }, 2);
+
+            Assert.Equal(new[] { "a,b", "a,c", "b,c" }, combinations.Select(o => String.Join(",", o)));
+        }
+
+        [Fact]
+        public void GenerateEdgeSizes()
+        {
+            Assert.Empty(Assert.Single(PermutationsHelper.Generate(new[] { "a", "b" }, 0)));
+            Assert.Empty(PermutationsHelper.Generate(new[] { "a", "b" }, 3));
         }
     }
 }

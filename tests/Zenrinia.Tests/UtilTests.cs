@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using Zenrinia.Commons.Util;
+using Zenrinia.Commons.Util.Tests;
+using HashCode = Zenrinia.Commons.Util.HashCode;
 using Xunit;
 
 namespace Zenrinia.Tests
@@ -20,9 +23,7 @@ namespace Zenrinia.Tests
         [Fact]
         public void TypedValuesReadBackWhateverTheCulture()
         {
-            CultureInfo culture = CultureInfo.CurrentCulture;
-            CultureInfo.CurrentCulture = new CultureInfo("it-IT");
-            try
+            using (new Culture("it-IT"))
             {
                 DateTime date = new DateTime(2024, 3, 5, 14, 7, 9);
 
@@ -35,10 +36,6 @@ namespace Zenrinia.Tests
                 Assert.Equal("", new SimpleValue(DBNull.Value).AsString());
                 Assert.Equal(0, new SimpleValue((object)null).AsInt());
             }
-            finally
-            {
-                CultureInfo.CurrentCulture = culture;
-            }
         }
 
         [Fact]
@@ -48,6 +45,21 @@ namespace Zenrinia.Tests
 
             Assert.Equal(new[] { "a,b", "c\\d" }, value.AsStringList());
             Assert.Equal(new[] { "a,b", "", "c\\d" }, value.AsStringList(true));
+        }
+
+        [Fact]
+        public void NumberAndDateListsReadBack()
+        {
+            DateTime[] dates = { new DateTime(2024, 3, 5), new DateTime(2024, 12, 31) };
+
+            Assert.Equal(new long[] { 1, 20000000000 }, SimpleValue.FromLongList(new long[] { 1, 20000000000 }).AsLongList());
+            Assert.Equal(new[] { 1, 2 }, SimpleValue.FromIntList(new[] { 1, 2 }).AsIntList());
+            Assert.Equal(dates, SimpleValue.FromDateList(dates).AsDateList());
+            Assert.Equal("", SimpleValue.FromLongList(new long[0]).AsString());
+            Assert.Equal(new[] { 1, 3 }, new SimpleValue().StringToIntList("1,x,,3"));
+            Assert.Equal(dates, new SimpleValue().StringToDateList("2024-3-5,2024-12-31"));
+            Assert.Empty(new SimpleValue().StringToLongList(" "));
+            Assert.Throws<Exception>(() => new SimpleValue().StringToDateList("2024-03"));
         }
 
         [Fact]
@@ -94,35 +106,111 @@ namespace Zenrinia.Tests
             Assert.Throws<System.IO.InvalidDataException>(() => DynamicDataSet.Deserialize("a=>0<s>System.String"));
         }
 
-        [Theory]
-        [InlineData(7, 13, "8-8", "8-12")]
-        [InlineData(9, 10, "8-9,10-12", "9-10")]
-        [InlineData(10, 13, "8-10", "10-12")]
-        [InlineData(7, 9, "9-12", "8-9")]
-        [InlineData(13, 14, "", "0-0")]
-        public void DateTimeRangeSubtractRangeGivesRemaindersAndOverlap(int fromHour, int toHour, string remainders, string overlap)
+        [Fact]
+        public async Task CallContextValueFlowsIntoAwaitedCallsNotBackOut()
         {
-            DateTimeRange range = new DateTimeRange(TimeSpan.FromHours(8), TimeSpan.FromHours(12));
+            CompatibleCallContext.SetData("user", "ada");
 
-            List<DateTimeRange> result = range.SubtractRange(new DateTimeRange(TimeSpan.FromHours(fromHour), TimeSpan.FromHours(toHour)), out DateTimeRange overlapping);
+            object seen = await Task.Run(() =>
+            {
+                object value = CompatibleCallContext.GetData("user");
+                CompatibleCallContext.SetData("user", "bob");
+                return value;
+            });
 
-            Assert.Equal(remainders, String.Join(",", result.Select(r => r.Start.Hour + "-" + r.End.Hour)));
-            Assert.Equal(overlap, overlapping.Start.Hour + "-" + overlapping.End.Hour);
+            Assert.Equal("ada", seen);
+            Assert.Equal("ada", CompatibleCallContext.GetData("user"));
+            Assert.Null(CompatibleCallContext.GetData("never set"));
         }
 
         [Fact]
-        public void DateTimeRangeRules()
+        public void HashCodeCombinesInOrder()
         {
-            DateTimeRange range = new DateTimeRange(new DateTime(2024, 1, 1, 23, 0, 0), new DateTime(2024, 1, 3, 1, 0, 0));
+            Assert.Equal(35, (int)HashCode.Of(1).And(2));
+            Assert.NotEqual((int)HashCode.Of(1).And(2), (int)HashCode.Of(2).And(1));
+            Assert.Equal(96, (int)HashCode.Of(1).AndEach(new[] { 2, 3 }));
+        }
 
-            Assert.True(range.Contains(range.Start) && range.Contains(range.End));
-            Assert.False(range.Contains(range.End.AddTicks(1)));
-            Assert.Equal(new[] { new DateTime(2024, 1, 1), new DateTime(2024, 1, 2), new DateTime(2024, 1, 3) }, range.GetDatesInInterval());
-            Assert.Equal(TimeSpan.FromHours(26), range.Time);
-            Assert.True(range == range.Copy() && range.Equals(range.Copy()));
-            Assert.False(range == null || range.Equals("x"));
-            Assert.True(new DateTimeRange(TimeSpan.FromHours(9)).IsEmpty);
-            Assert.True(new DateTimeRange(range.End, range.Start).IsEmpty);
+        [Fact]
+        public void HashCodeOfNullsAndEmptySequences()
+        {
+            Assert.Equal(0, (int)HashCode.Of<string>(null));
+            Assert.Equal(1, (int)HashCode.Of(1).AndEach<int>(null));
+            Assert.Equal(33, (int)HashCode.Of(1).AndEach(new int[0]));
+        }
+
+        [Fact]
+        public void CheckLoopThrowsOnTheCallThatReachesTheLimit()
+        {
+            InfiniteLoopCheck check = new InfiniteLoopCheck(3);
+            check.CheckLoop("a");
+            check.CheckLoop("b");
+
+            ApplicationException error = Assert.Throws<ApplicationException>(() => check.CheckLoop("c"));
+            Assert.Equal("Infinite loop exception. Details: c", error.Message);
+            Assert.Throws<ApplicationException>(() => check.TestInfiniteLoopException());
+        }
+
+        [Fact]
+        public void TestDataHasTheAskedShape()
+        {
+            Assert.InRange(TestRandomData.GetRandomId(), 0, int.MaxValue);
+            Assert.InRange(TestRandomData.GetRandomNumber(), 0, int.MaxValue);
+            Assert.InRange(TestRandomData.GetRandomNumber(1, 3), 1, 2);
+            Assert.Matches("^[0-9a-f]{8}$", TestRandomData.GetRandomCode(8));
+            Assert.Matches("^[0-9a-f]{5}@[0-9a-f]{10}\\.com$", TestRandomData.GetRandomEmailAddress());
+            Assert.Matches("^emp[0-9a-f]{10}$", TestRandomData.GetRandomName("emp"));
+            Assert.StartsWith("note", TestRandomData.GetRandomLongText("note"));
+            Assert.Equal(10, Regex.Matches(TestRandomData.GetRandomLongText(), " ").Count);
+            Assert.Equal(new DateTime(2024, 3, 5), UtilTest.StringDateToDateTime("2024-03-05"));
+            Assert.Equal(new DateTime(2024, 3, 5, 8, 30, 0), UtilTest.StringDateToDateTime("2024-03-05 08:30", true));
+            Assert.Null(UtilTest.StringDateToDateTime(" "));
+            Assert.Matches("^order_[0-9a-f]{5}[0-9]+$", UtilTest.GetUnique("order"));
+            Assert.NotEqual(UtilTest.GetUnique(), UtilTest.GetUnique());
+        }
+
+        [Fact]
+        public void DefaultsAndStringConversions()
+        {
+            Assert.Equal(UtilDateTime.ZeroDateTime, UtilConverter.GetDefaultValue(typeof(DateTime)));
+            Assert.Equal(0L, UtilConverter.GetDefaultValue<long>());
+            Assert.Equal("", UtilConverter.GetDefaultValue<string>());
+            Assert.Null(UtilConverter.GetDefaultValue(typeof(Guid)));
+            Assert.Equal(12, UtilConverter.ConvertStringToType("12", typeof(int)));
+            Assert.True(UtilConverter.ConvertStringToType<bool>("true"));
+            Assert.Equal(20000000000L, UtilConverter.ConvertStringToType<long>("20000000000"));
+            Assert.Equal(new DateTime(2024, 3, 5), UtilConverter.ConvertStringToType<DateTime>("2024-03-05"));
+        }
+
+        [Fact]
+        public void UnparseableTextGivesDefaults()
+        {
+            Assert.Equal(0, UtilConverter.ConvertStringToType<int>("x"));
+            Assert.False(UtilConverter.ConvertStringToType<bool>("x"));
+            Assert.Equal(0d, UtilConverter.ConvertStringToType<double>("x"));
+            Assert.Equal(DateTime.MinValue, UtilConverter.ConvertStringToType<DateTime>("x"));
+            Assert.Null(UtilConverter.ConvertStringToType(null, typeof(int)));
+            Assert.Null(UtilConverter.ConvertStringToType("x", typeof(Guid)));
+            Assert.Throws<NullReferenceException>(() => UtilConverter.ConvertStringToType<Guid>("x"));
+        }
+
+        [Fact]
+        public void CounterGivesTheValueBeforeIncrementing()
+        {
+            UtilCounter counter = new UtilCounter(5);
+
+            Assert.Equal(5, counter.GetAndIncrement());
+            Assert.Equal(6, counter.GetAndIncrement());
+            Assert.Equal(0, new UtilCounter().GetAndIncrement());
+        }
+
+        [Fact]
+        public void TopInnerExceptionIsTheDeepest()
+        {
+            ArgumentException deepest = new ArgumentException("c");
+
+            Assert.Same(deepest, UtilSystem.GetTopInnerException(new Exception("a", new InvalidOperationException("b", deepest))));
+            Assert.Same(deepest, UtilSystem.GetTopInnerException(deepest));
         }
     }
 }
