@@ -19,13 +19,10 @@ namespace Zenrinia.Commons.Util
         private const char ESCAPE = '\\';
 
         /// <summary>
-        /// Null and DBNull give an empty string, any other value its invariant string.
+        /// The invariant string of the value; null and DBNull give an empty string.
         /// </summary>
         public static string ObjectToString(object value)
         {
-            if (value == null || value is DBNull)
-                return String.Empty;
-
             return UtilFormat.GetInvariantString(value);
         }
 
