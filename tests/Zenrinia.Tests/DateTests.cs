@@ -40,6 +40,11 @@ namespace Zenrinia.Tests
                 Assert.Equal("2024-03-05 14:07:09", UtilFormat.DateTimeToSqlString(date));
                 Assert.Equal("20240305", UtilFormat.DateToYYYYMMDD(date));
             }
+            using (new Culture("th-TH"))
+            {
+                Assert.Equal("2024-03-05", UtilFormat.DateToSqlString(date));
+                Assert.Equal("2024-03-05 14:07:09", UtilFormat.DateTimeToSqlString(date));
+            }
             Assert.Equal(date.Date, UtilFormat.DateFromSqlString("2024-03-05"));
             Assert.Equal(date, UtilFormat.DateTimeFromSqlString("2024-03-05 14:07:09"));
             Assert.Equal(date.Date, UtilFormat.DateFromYYYYMMDD("20240305"));

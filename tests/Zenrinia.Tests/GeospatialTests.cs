@@ -24,7 +24,7 @@ namespace Zenrinia.Tests
         [Fact]
         public void Conversions()
         {
-            Assert.Equal(0.063736137667304, CGeospatial.KilometersToDecimalDegrees(10), 12);
+            Assert.Equal(1, CGeospatial.KilometersToDecimalDegrees(111.18957696), 12);
             Assert.Equal(Math.PI, CGeospatial.DegreesToRadians(180));
             Assert.Equal(180, CGeospatial.RadiansToDegrees(Math.PI));
         }

@@ -67,8 +67,9 @@ namespace Zenrinia.Tests
         [Fact]
         public void ParseInvariantDecimalGivesZeroOrRefuses()
         {
-            Assert.Equal(0m, StringParserHelper.ParseInvariantDecimal("-1.5"));
-            Assert.Throws<ArgumentException>(() => StringParserHelper.ParseInvariantDecimal("-1.5", true));
+            Assert.Equal(-1.5m, StringParserHelper.ParseInvariantDecimal(" -1.5 "));
+            Assert.Equal(0m, StringParserHelper.ParseInvariantDecimal("1,000"));
+            Assert.Throws<ArgumentException>(() => StringParserHelper.ParseInvariantDecimal("1,000", true));
         }
 
         [Fact]

@@ -77,7 +77,8 @@ namespace Zenrinia.Tests
             {
                 Assert.Equal("05/03/2024 08:00-17:30", UtilFormat.RangeToDateOrDateTimes(day.AddHours(8), day.AddHours(17.5)));
                 Assert.Equal("05/03/2024 08:30 - 06/03/2024 17:00", UtilFormat.RangeToDateOrDateTimes(new DateTimeRange(day.AddHours(8.5), day.AddHours(41))));
-                Assert.Equal("05/03/2024 - 06/03/2024", UtilFormat.RangeToDateOrDateTimes(day.AddHours(8), day.AddHours(41)));
+                Assert.Equal("05/03/2024 08:00 - 06/03/2024 17:00", UtilFormat.RangeToDateOrDateTimes(day.AddHours(8), day.AddHours(41)));
+                Assert.Equal("05/03/2024 - 07/03/2024", UtilFormat.RangeToDateOrDateTimes(day, day.AddDays(2)));
             }
         }
 
@@ -86,6 +87,10 @@ namespace Zenrinia.Tests
         {
             Assert.Equal("1200", UtilFormat.DecimalToString(12m, 2, 2));
             Assert.Equal("23.1", UtilFormat.DecimalToString(123.1m, 2, 1, "."));
+            using (new Culture("it-IT"))
+            {
+                Assert.Equal("-12.34", UtilFormat.DecimalToString(-12.345m, 3, 2, "."));
+            }
         }
 
         [Fact]

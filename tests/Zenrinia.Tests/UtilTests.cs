@@ -98,6 +98,10 @@ namespace Zenrinia.Tests
             Assert.Equal(new Dictionary<string, int> { { "a", 0 }, { "b", 1 } }, read.FieldNamesWithIndex);
             Assert.Equal(new[] { "System.String", "System.Int32" }, read.FieldDataTypes);
             Assert.Equal(new[] { new List<string> { "x", "1" }, new List<string> { "y", "" } }, read.DataRows);
+            DynamicDataSet empty = DynamicDataSet.Deserialize(new DynamicDataSet().Serialize());
+            Assert.Empty(empty.FieldNamesWithIndex);
+            Assert.Empty(empty.FieldDataTypes);
+            Assert.Empty(empty.DataRows);
         }
 
         [Fact]
@@ -140,14 +144,15 @@ namespace Zenrinia.Tests
         }
 
         [Fact]
-        public void CheckLoopThrowsOnTheCallThatReachesTheLimit()
+        public void CheckLoopThrowsOnTheCallThatExceedsTheLimit()
         {
             InfiniteLoopCheck check = new InfiniteLoopCheck(3);
             check.CheckLoop("a");
             check.CheckLoop("b");
+            check.CheckLoop("c");
 
-            ApplicationException error = Assert.Throws<ApplicationException>(() => check.CheckLoop("c"));
-            Assert.Equal("Infinite loop exception. Details: c", error.Message);
+            ApplicationException error = Assert.Throws<ApplicationException>(() => check.CheckLoop("d"));
+            Assert.Equal("Infinite loop exception. Details: d", error.Message);
             Assert.Throws<ApplicationException>(() => check.TestInfiniteLoopException());
         }
 
@@ -155,6 +160,7 @@ namespace Zenrinia.Tests
         public void TestDataHasTheAskedShape()
         {
             Assert.InRange(TestRandomData.GetRandomId(), 0, int.MaxValue);
+            Assert.NotEqual(TestRandomData.GetRandomId(), TestRandomData.GetRandomId());
             Assert.InRange(TestRandomData.GetRandomNumber(), 0, int.MaxValue);
             Assert.InRange(TestRandomData.GetRandomNumber(1, 3), 1, 2);
             Assert.Matches("^[0-9a-f]{8}$", TestRandomData.GetRandomCode(8));
@@ -176,6 +182,7 @@ namespace Zenrinia.Tests
             Assert.Equal(0L, UtilConverter.GetDefaultValue<long>());
             Assert.Equal("", UtilConverter.GetDefaultValue<string>());
             Assert.Null(UtilConverter.GetDefaultValue(typeof(Guid)));
+            Assert.Equal(Guid.Empty, UtilConverter.GetDefaultValue<Guid>());
             Assert.Equal(12, UtilConverter.ConvertStringToType("12", typeof(int)));
             Assert.True(UtilConverter.ConvertStringToType<bool>("true"));
             Assert.Equal(20000000000L, UtilConverter.ConvertStringToType<long>("20000000000"));
@@ -191,7 +198,7 @@ namespace Zenrinia.Tests
             Assert.Equal(DateTime.MinValue, UtilConverter.ConvertStringToType<DateTime>("x"));
             Assert.Null(UtilConverter.ConvertStringToType(null, typeof(int)));
             Assert.Null(UtilConverter.ConvertStringToType("x", typeof(Guid)));
-            Assert.Throws<NullReferenceException>(() => UtilConverter.ConvertStringToType<Guid>("x"));
+            Assert.Equal(Guid.Empty, UtilConverter.ConvertStringToType<Guid>("x"));
         }
 
         [Fact]

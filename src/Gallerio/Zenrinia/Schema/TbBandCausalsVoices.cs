@@ -20,7 +20,7 @@ namespace Gallerio.Zenrinia.Schema
         public const string Id = "id";
         public const string IdCompaniesGroup = "idCompaniesGroup";
         public const string IdDailyBandCausal = "idDailyBandCausal";
-        public const string IdDailyTimeBandCausal = "idTotalTimeBandCausal";
+        public const string IdDailyTimeBandCausal = "idDailyTimeBandCausal";
         public const string IdBaseVoice = "idBaseVoice";
 
         #endregion

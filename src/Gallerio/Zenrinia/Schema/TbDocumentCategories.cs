@@ -15,7 +15,7 @@ namespace Gallerio.Zenrinia.Schema
 
         public const string TABLE_NAME = "documentCategories";
         public const string Id = "Id";
-        public const string Name = "Id";
+        public const string Name = "Name";
 
         #endregion
     }

@@ -19,7 +19,7 @@ namespace Gallerio.Zenrinia.Schema
         public const string ApprovalState = "approvalState";
         public const string ApprovalActor = "approvalActor";
         public const string IdUserApprover = "idUserApprover";
-        public const string RecordDateTime = "recordDaAteTime";
+        public const string RecordDateTime = "recordDateTime";
 
         #endregion
     }

@@ -87,9 +87,9 @@ namespace Zenrinia.Commons.Helpers
         public static decimal ParseInvariantDecimal(string value, bool throwExceptionOnInvalidValue = false)
         {
             decimal retValue;
-            // AllowDecimalPoint without a sign or whitespace style means "-1.5", " 2" and "1,000"
-            // all fail to parse.
-            if (!decimal.TryParse(value, NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out retValue))
+            // A leading sign and surrounding whitespace are accepted; thousands separators are not,
+            // so "1,000" fails to parse.
+            if (!decimal.TryParse(value, NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingSign | NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite, CultureInfo.InvariantCulture, out retValue))
             {
                 // On failure, TryParse leaves retValue at 0, so 0 is returned when no exception is
                 // requested.

@@ -30,8 +30,8 @@ namespace Zenrinia.Commons.Util
         {
             _counter = _counter + 1;
 
-            // Throws on the call that reaches maxLoops, so a limit of 3 allows only 2 passes.
-            if (_counter >= _maxLoops)
+            // Throws on the call that exceeds maxLoops, so a limit of 3 allows 3 passes.
+            if (_counter > _maxLoops)
             {
                 throw new ApplicationException("Infinite loop exception. Details: " + logMessageOnException);
             }

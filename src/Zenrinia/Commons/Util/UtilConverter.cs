@@ -11,7 +11,7 @@ namespace Zenrinia.Commons.Util
         /// <returns></returns>
         public static object GetDefaultValue(Type targetType)
         {
-            // Types not listed get null, so the generic cast throws for other value types.
+            // Types not listed get null; the generic version gives default(TType) for them.
             object result = null;
 
             if (targetType == typeof(string))
@@ -39,7 +39,7 @@ namespace Zenrinia.Commons.Util
         /// <returns></returns>
         public static TType GetDefaultValue<TType>()
         {
-            return (TType)GetDefaultValue(typeof(TType));
+            return (TType)(GetDefaultValue(typeof(TType)) ?? default(TType));
         }
 
         /// <summary>
@@ -112,8 +112,8 @@ namespace Zenrinia.Commons.Util
         /// <returns></returns>
         public static TType ConvertStringToType<TType>(string value)
         {
-            // Throws on unboxing for value types not handled above because the result is null.
-            return (TType)ConvertStringToType(value, typeof(TType));
+            // Types not handled above, and a null value, give default(TType).
+            return (TType)(ConvertStringToType(value, typeof(TType)) ?? default(TType));
         }
     }
 }

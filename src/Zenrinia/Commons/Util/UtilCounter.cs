@@ -6,7 +6,7 @@ namespace Zenrinia.Commons.Util
     public class UtilCounter
     {
         /// <summary>
-        /// Not thread-safe; concurrent calls can return the same value.
+        /// Updated atomically, so concurrent calls never return the same value.
         /// </summary>
         private long _value = 0;
         /// <summary>
@@ -28,9 +28,7 @@ namespace Zenrinia.Commons.Util
         public long GetAndIncrement()
         {
             // Returns the value before increment: a counter started at 5 returns 5, then 6.
-            long val = _value;
-            this._value++;
-            return val;
+            return System.Threading.Interlocked.Increment(ref this._value) - 1;
         }
     }
 }

@@ -150,12 +150,11 @@ namespace Zenrinia.Commons.Util
         {
             // separa la parte intera dalla parte decimale
             var intPart = (int)decimal.Truncate(value);
-            // The fraction keeps the sign of the value, so for negative input the fractional text
-            // starts with "-0" and the separator check below does not strip it.
+            // The fraction is made positive, so only the integer part carries the sign.
             var fxPart = value - intPart;
 
             var intString = intPart.ToString();
-            var fxString = fxPart.ToString();
+            var fxString = Math.Abs(fxPart).ToString();
 
             // The currency decimal separator of the current culture is used to recognise the "0,"
             // or "0." prefix of the fraction text.
@@ -204,15 +203,15 @@ namespace Zenrinia.Commons.Util
 
         public static string Time(TimeSpan time)
         {
-            // TotalHours is cast to int, so days are kept (1500 minutes gives "25:00"). The
-            // minutes are made positive so that a negative span gives "-1:30" and not "-1:-30"; a
-            // span between 0 and -1 hour loses its sign.
-            return string.Format("{0:0}:{1:00}", (int)time.TotalHours, Math.Abs(time.Minutes));
+            // TotalHours is cast to int, so days are kept (1500 minutes gives "25:00"). Hours and
+            // minutes are made positive and the sign is written first, so a negative span gives
+            // "-1:30" and not "-1:-30", and minus 30 minutes gives "-0:30".
+            return string.Format("{0}{1:0}:{2:00}", time < TimeSpan.Zero ? "-" : "", Math.Abs((int)time.TotalHours), Math.Abs(time.Minutes));
         }
 
         public static string TimeFull(TimeSpan time)
         {
-            return string.Format("{0:00}:{1:00}", (int)time.TotalHours, Math.Abs(time.Minutes));
+            return string.Format("{0}{1:00}:{2:00}", time < TimeSpan.Zero ? "-" : "", Math.Abs((int)time.TotalHours), Math.Abs(time.Minutes));
         }
 
         /// <summary>
@@ -239,12 +238,11 @@ namespace Zenrinia.Commons.Util
         public static string RangeToDateOrDateTimes(DateTimeRange range)
         {
             // Same day: the date is printed once with two times. Different days: the times are
-            // shown only when either end has non-zero minutes, so 08:00-17:00 over two days shows
-            // dates only.
+            // shown unless both ends are at midnight, so 08:00-17:00 over two days shows them.
             if (range.HasSameStartEndDate)
                 return string.Format("{0} {1:00}:{2:00}-{3:00}:{4:00}", range.Start.ToString("dd/MM/yyyy"), range.Start.TimeOfDay.Hours, range.Start.TimeOfDay.Minutes, range.End.TimeOfDay.Hours, range.End.TimeOfDay.Minutes);
             else
-                if (range.Start.TimeOfDay.Minutes > 0 || range.End.TimeOfDay.Minutes > 0)
+                if (range.Start.TimeOfDay > TimeSpan.Zero || range.End.TimeOfDay > TimeSpan.Zero)
                     return string.Format("{0} - {1}", range.Start.ToString("dd/MM/yyyy HH:mm"), range.End.ToString("dd/MM/yyyy HH:mm"));
                 else
                     return string.Format("{0:d} - {1:d}", range.Start.ToString("dd/MM/yyyy"), range.End.ToString("dd/MM/yyyy"));
@@ -273,7 +271,7 @@ namespace Zenrinia.Commons.Util
 
         public static string DateToSqlString(DateTime date)
         {
-            return string.Format("{0:yyyy-MM-dd}", date);
+            return string.Format(GetInvariantCulture(), "{0:yyyy-MM-dd}", date);
         }
 
         /// <summary>
@@ -335,7 +333,7 @@ namespace Zenrinia.Commons.Util
 
         public static string DateTimeToSqlString(DateTime date)
         {
-            return string.Format("{0:yyyy-MM-dd HH:mm:ss}", date);
+            return string.Format(GetInvariantCulture(), "{0:yyyy-MM-dd HH:mm:ss}", date);
         }
 
         /// <summary>

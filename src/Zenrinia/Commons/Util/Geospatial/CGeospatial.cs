@@ -6,9 +6,10 @@ namespace Zenrinia.Commons.Util.Geospatial
     public static class CGeospatial
     {
         /// <summary>
-        /// This factor converts kilometres to decimal degrees in KilometersToDecimalDegrees.
+        /// This factor converts kilometres to decimal degrees in KilometersToDecimalDegrees: one
+        /// degree is about 111.19 km, as in CoordinatePoint.ComputeDistanceAsMetersTo.
         /// </summary>
-        public static readonly double KmDecimalDegrees = 0.0063736137667304;
+        public static readonly double KmDecimalDegrees = 0.008993648751444984;
 
         public static double KilometersToDecimalDegrees(double kilometers)
         {

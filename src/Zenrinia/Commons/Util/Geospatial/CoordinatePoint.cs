@@ -36,8 +36,8 @@ namespace Zenrinia.Commons.Util.Geospatial
  
         public readonly int ComputeDistanceAsMetersTo(CoordinatePoint pointTo)
         {
-            // Equal points return 0 directly, so Acos never receives a value pushed just above 1
-            // by rounding, which would give NaN.
+            // Equal points return 0 directly; for nearly equal ones, rounding can push the cosine
+            // just above 1, so it is capped at 1 before Acos, which would give NaN.
             if (Latitude == pointTo.Latitude && Longitude == pointTo.Longitude)
             {
                 return 0;
@@ -45,16 +45,15 @@ namespace Zenrinia.Commons.Util.Geospatial
             var theta = Longitude - pointTo.Longitude;
             // This is the spherical law of cosines. It gives the central angle between the points,
             // converted back to degrees.
-            var distance4326Raw = CGeospatial.RadiansToDegrees(Math.Acos(Math.Sin(CGeospatial.DegreesToRadians(Latitude))
+            var distance4326Raw = CGeospatial.RadiansToDegrees(Math.Acos(Math.Min(1.0, Math.Sin(CGeospatial.DegreesToRadians(Latitude))
                                             * Math.Sin(CGeospatial.DegreesToRadians(pointTo.Latitude))
                                             + Math.Cos(CGeospatial.DegreesToRadians(Latitude))
                                             * Math.Cos(CGeospatial.DegreesToRadians(pointTo.Latitude))
-                                            * Math.Cos(CGeospatial.DegreesToRadians(theta))));
+                                            * Math.Cos(CGeospatial.DegreesToRadians(theta)))));
             // The angle in degrees is scaled by these factors to get kilometres.
             var distance4326Kms = distance4326Raw * 60.0 * 1.1515 * 1.609344; // Km
             var distance4326Meters = distance4326Kms * 1000;   // Meters
-            // The cast truncates toward zero, dropping fractional metres. A NaN distance would not
-            // convert to a meaningful int.
+            // The cast truncates toward zero, dropping fractional metres.
             return (int)distance4326Meters;
         }
 

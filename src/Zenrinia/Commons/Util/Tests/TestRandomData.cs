@@ -16,9 +16,7 @@ namespace Zenrinia.Commons.Util.Tests
         /// </returns>
         public static long GetRandomId()
         {
-            // The seed is the current second (0 to 59), so calls within the same second return the
-            // same id. Only 60 distinct sequences exist.
-            var random = new Random(DateTime.Now.Second);
+            var random = new Random();
             return random.Next();
         }
 
