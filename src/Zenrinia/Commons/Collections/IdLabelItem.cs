@@ -23,11 +23,8 @@ namespace Zenrinia.Commons.Collections
         /// <param name="label">Label da memorizzare.</param>
         public IdLabelItem(long? id, string label)
         {
-            // These locals simply relay the arguments to the properties.
-            long? _Id = id;
-            string _Label = label;
-            this.Id = _Id;
-            this.Label = _Label;
+            this.Id = id;
+            this.Label = label;
         }
 
         /// <summary>
