@@ -64,11 +64,11 @@ namespace Zenrinia.Commons.Util.Tests
 
             // This assumes the id has at least 4 digits. Substring throws if the random value is
             // shorter.
-            string cynovex = gId.Substring(0, 4);
+            string part1 = gId.Substring(0, 4);
             string part2 = guid.Substring(0, 6);
             string part3 = gId.Substring(4, gId.Length - 4);
             string part4 = guid.Substring(6, guid.Length - 6);
-            var s = cynovex + part2 + part3 + part4;
+            var s = part1 + part2 + part3 + part4;
             // Hyphens from the Guid text are removed before truncating, so the result has only
             // digits and hex letters.
             s = s.Replace("-", string.Empty);
