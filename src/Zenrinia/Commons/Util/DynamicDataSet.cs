@@ -69,7 +69,7 @@ namespace Zenrinia.Commons.Util
                 sb.AppendFormat("{0}=>{1}\t", kvp.Key, kvp.Value.ToString());
             }
             //remove the last tab char
-            if (sb.Length > 0 && sb[sb.Length - 1] == (char)'\t')
+            if (sb.Length > 0 && sb[sb.Length - 1] == '\t')
                 sb.Remove(sb.Length - 1, 1);
 
             sb.Append(SectionSeparator);
@@ -96,7 +96,7 @@ namespace Zenrinia.Commons.Util
         private static void TrimLastSeparatorTag(StringBuilder sb)
         {
             //just the last <r>
-            if (sb[sb.Length - 3] == (char)'<')
+            if (sb[sb.Length - 3] == '<')
                 sb.Remove(sb.Length - 3, 3);
         }
         /// <summary>
@@ -111,7 +111,7 @@ namespace Zenrinia.Commons.Util
             if (sections.Length < 3)
                 throw new System.IO.InvalidDataException("Invalid number or sections.");
 
-            foreach (string fieldNames in sections[0].Split(new char[] { (char)'\t' }, StringSplitOptions.RemoveEmptyEntries))
+            foreach (string fieldNames in sections[0].Split(new char[] { '\t' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 string[] nameIndex = fieldNames.Split(new string[] { "=>" }, StringSplitOptions.None);
                 // Each field entry must contain "=>" with an integer after it, or indexing or
@@ -119,12 +119,12 @@ namespace Zenrinia.Commons.Util
                 dataSet.FieldNamesWithIndex.Add(nameIndex[0], Int32.Parse(nameIndex[1]));
             }
 
-            dataSet.FieldDataTypes.AddRange(sections[1].Split(new char[] { (char)'\t' }, StringSplitOptions.RemoveEmptyEntries));
+            dataSet.FieldDataTypes.AddRange(sections[1].Split(new char[] { '\t' }, StringSplitOptions.RemoveEmptyEntries));
 
             // Empty entries are dropped, so empty rows cannot be restored.
             foreach (string dataRow in sections[2].Split(new string[] { RowSeparator }, StringSplitOptions.RemoveEmptyEntries))
             {
-                dataSet.DataRows.Add(dataRow.Split(new char[] { (char)'\t' }, StringSplitOptions.None).ToList());
+                dataSet.DataRows.Add(dataRow.Split(new char[] { '\t' }, StringSplitOptions.None).ToList());
             }
             return dataSet;
         }
