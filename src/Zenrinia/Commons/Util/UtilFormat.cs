@@ -469,21 +469,21 @@ namespace Zenrinia.Commons.Util
             // Zero or negative counts give "0" without a unit.
             if (bytesCount > 0)
             {
-                if (bytesCount < 1024)
+                if (bytesCount < UtilMeasures.Kb)
                 {
                     result = string.Format("{0}{1}", bytesCount, includeMeasureUnit ? " bytes" : string.Empty);
                 }
                 else
-                    if (bytesCount < 1048576)
+                    if (bytesCount < UtilMeasures.Mb)
                     {
                         // 1536 bytes gives "1.50 KBytes"; N2 uses the current culture's
                         // separators.
-                        var val = decimal.Divide(bytesCount, 1024);
+                        var val = decimal.Divide(bytesCount, UtilMeasures.Kb);
                         result = string.Format("{0:N2}{1}", val, includeMeasureUnit ? " KBytes" : string.Empty);
                     }
                 else 
                     {
-                        var val = decimal.Divide(bytesCount, 1048576);
+                        var val = decimal.Divide(bytesCount, UtilMeasures.Mb);
                         result = string.Format("{0:N2}{1}", val, includeMeasureUnit ? " MBytes" : string.Empty);
                     }
             }
