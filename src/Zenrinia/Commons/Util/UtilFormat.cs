@@ -8,7 +8,7 @@ namespace Zenrinia.Commons.Util
 {
     public static class UtilFormat
     {
-        //Questo metodo converte solo il primo carattere in minuscolo, anche se tutta la stringa Ã¨ scritta in maiuscolo
+        //Questo metodo converte solo il primo carattere in minuscolo, anche se tutta la stringa è scritta in maiuscolo
         public static string ToLowerFirst(string val)
         {
             var res = val;
@@ -24,7 +24,7 @@ namespace Zenrinia.Commons.Util
             return res;
         }
 
-        //Questo metodo converte solo il primo carattere in maiuscolo, anche se tutta la stringa Ã¨ scritta in minuscolo
+        //Questo metodo converte solo il primo carattere in maiuscolo, anche se tutta la stringa è scritta in minuscolo
         public static string ToUpperFirst(string val)
         {
             var res = val;
