@@ -19,7 +19,7 @@ namespace Zenrinia.Commons.Collections
             this.Tag = tag;
         }
 
-        #region ICTypedValueLabel Members
+        #region ITypedValueLabel Members
 
         public int Value { get; set; }
         public string Label { get; set; }

@@ -16,7 +16,7 @@ namespace Zenrinia.Commons.Collections
             this.Tag = tag;
         }
 
-        #region ICTypedValueLabel Members
+        #region ITypedValueLabel Members
 
         public long? Value { get; set; }
  

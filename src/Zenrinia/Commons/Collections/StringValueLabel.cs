@@ -16,7 +16,7 @@ namespace Zenrinia.Commons.Collections
             this.Tag = tag;
         }
 
-        #region ICTypedValueLabel Members
+        #region ITypedValueLabel Members
 
         public string Value { get; set; }
         public string Label { get; set; }

@@ -53,7 +53,7 @@ namespace Zenrinia.Commons.Collections
             this.Active = active;
         }
 
-        #region ICTypedValueLabel Members
+        #region ITypedValueLabel Members
 
         public string Label { get; set; }
         public TValue Value { get; set; }

@@ -88,7 +88,7 @@ namespace Zenrinia.Commons.DependencyInjection
             return _provider.GetService(serviceType);
         }
 
-        #region IServusContainer Members
+        #region IServicesContainer Members
 
         public void RegisterSingleton<TIService, TService>()
             where TIService : class
